@@ -300,8 +300,7 @@ namespace Week_4_A {
         // General Clear Method of all inputs on form
         private void ClearAll() 
         {
-            // This is the only place the running totals go back to zero; every calculation adds
-            // onto whatever they already hold.
+            // The running totals go back to zero here and at the start of each calculation.
             partsFee = 0.00m;
             serviceFee = 0.00m;
             totalFee = 0.00m;
@@ -318,6 +317,13 @@ namespace Week_4_A {
         private void calcButton_Click(object sender, EventArgs e)
         {
             
+            // Each calculation starts from zero, so pressing Calculate again bills only what the
+            // form holds now.
+            partsFee = 0.00m;
+            totalFee = 0.00m;
+            rentalFee = 0.00m;
+            taxTotal = 0.00m;
+            ClearFees();
             // Service and Labor Total
             TotalCharges();
             // Default Tax at 6%

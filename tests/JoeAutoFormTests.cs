@@ -66,11 +66,19 @@ public class JoeAutoFormTests : IDisposable
 
         Press("calcButton");
 
-        Assert.Equal("144.0", Shown("servLaborTextbox"));
+        Assert.Equal("144.00", Shown("servLaborTextbox"));
         Assert.Equal("100", Shown("partsTextbox"));
         Assert.Equal("6", Shown("taxTextbox"));
         Assert.Equal("250.00", Shown("totalTextbox"));
         Assert.Equal(new[] { "Service Complete!", "Completed" }, captions);
+
+        // Calculating again after a change bills only what the form now holds.
+        Type("partsCost", "");
+        Press("calcButton");
+
+        Assert.Equal("144.00", Shown("servLaborTextbox"));
+        Assert.Equal("", Shown("partsTextbox") + Shown("taxTextbox"));
+        Assert.Equal("144.00", Shown("totalTextbox"));
     }
 
     [Fact]
