@@ -232,8 +232,7 @@ namespace Week_4_A {
             {
                 try
                 {
-                    string partsCharge = partsCost.Text;
-                    partsFee = Convert.ToDecimal(partsCharge);
+                    partsFee = Convert.ToDecimal(partsCost.Text);
 
                     // Zero and negative amounts are rejected, so any parts value that reaches the
                     // totals is positive.
